@@ -1,0 +1,9 @@
+internal enum AssetListRefreshMode
+{
+	/// <summary>
+	/// Refresh choices for the asset list, from redrawing the UI alone to rebuilding its contents.
+	/// </summary>
+	UIOnly,
+	Repopulate,
+	QuickRepopulate
+}
