@@ -3,7 +3,7 @@ using NSwarm;
 using Xunit;
 
 /// <summary>
-/// One test a job of the library, through its own types.
+/// Tests of the library's jobs, through its own types.
 /// </summary>
 public class Tests
 {
@@ -39,7 +39,7 @@ public class Tests
 	{
 		var callback = stackalloc int[1];
 		var data = new MessageThreadData { ConnectionHandle = 4, ConnectionCallbackData = callback };
-		var read = (Handle: 0, Callback: (nint)0);
+		var read = (0, (nint)0);
 		var thread = new Thread(d => { var m = (MessageThreadData)d; read = (m.ConnectionHandle, (nint)m.ConnectionCallbackData); });
 		thread.Start(data);
 		thread.Join();
