@@ -1,8 +1,8 @@
+/// <summary>
+/// Refresh choices for the asset list, from redrawing the UI alone to rebuilding its contents.
+/// </summary>
 internal enum AssetListRefreshMode
 {
-	/// <summary>
-	/// Refresh choices for the asset list, from redrawing the UI alone to rebuilding its contents.
-	/// </summary>
 	UIOnly,
 	Repopulate,
 	QuickRepopulate
